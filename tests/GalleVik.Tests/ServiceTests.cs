@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+namespace GalleVik.Tests
+{
+    public class ServiceTests
+    {
+        private class StartableService : Service1
+        {
+            public void RunOnStart() { OnStart(null); }
+            public void RunOnStop() { OnStop(); }
+        }
+
+        private const string Log = "c:/temp/GalleVik.log";
+
+        private static bool AfterTwo => DateTime.Now > DateTime.Today.AddHours(2);
+
+        /// <summary>
+        /// Starts the service, waits for its first tick (10 s) to log the text, stops it and returns
+        /// the file log.
+        /// </summary>
+        private static string[] RunFirstTick(string tickDone)
+        {
+            Directory.CreateDirectory("c:/temp");
+            File.Delete(Log);
+            StartableService service = new StartableService();
+            service.RunOnStart();
+            Thread.Sleep(10500);
+            for (int i = 0; i < 150 && AfterTwo && !File.ReadAllText(Log).Contains(tickDone); i++) Thread.Sleep(200);
+            service.RunOnStop();
+            return File.ReadAllLines(Log);
+        }
+
+        [Fact]
+        public void StartedServiceSendsTheProjectFileOnItsFirstTickAfterTwo()
+        {
+            StandIn.WriteProjectFile(24, "41", "42");
+            using (StandIn.Start(StandIn.Live, "{}"))
+            {
+                string[] log = RunFirstTick("Project sync - Complete");
+
+                Assert.EndsWith("\t000\tSTART - VelvoLor API Service", log.First(l => l.Contains("START")));
+                Assert.EndsWith("\t000\tSTOP - VelvoLor API Service", log.Last());
+                string result = AfterTwo ? " updated" : " created";
+                Assert.Equal("Project 41" + result, StandIn.CreateProject("41"));
+                Assert.Equal("Project 42" + result, StandIn.CreateProject("42"));
+            }
+        }
+
+        [Fact]
+        public void TickLogsErrorWhenTheProjectFileIsMissing()
+        {
+            Directory.CreateDirectory("c:/temp");
+            File.Delete("c:/temp/project.txt");
+
+            string[] log = RunFirstTick("Error: ServiceTimerTick");
+
+            Assert.Equal(AfterTwo, log.Any(l => l.Contains("\t999\tError: ServiceTimerTick")));
+        }
+    }
+}
