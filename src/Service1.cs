@@ -77,6 +77,7 @@ namespace GalleVik
                     {
                         lastProjectSync = DateTime.Now.AddHours(10);
                         VelvoLorSync.syncProjects();
+                        VelvoLorSync.syncProjectTime();
                         // The stamp is set only after syncProjects returns; if it throws, the
                         // value from the line above stays in place.
                         lastProjectSync = DateTime.Now;
