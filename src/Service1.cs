@@ -78,7 +78,7 @@ namespace GalleVik
                         lastProjectSync = DateTime.Now.AddHours(10);
                         VelvoLorSync.syncProjects();
                         VelvoLorSync.syncProjectTime();
-                        // The stamp is set only after syncProjects returns; if it throws, the
+                        // The stamp is set only after both syncs return; if either throws, the
                         // value from the line above stays in place.
                         lastProjectSync = DateTime.Now;
                     }
