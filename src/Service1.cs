@@ -71,15 +71,15 @@ namespace GalleVik
                 //needs to run after 2 deep night
                 if (DateTime.Now > new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.Today.Day, 2, 00, 0, DateTimeKind.Local))
                 {
-                    // lastProjectSync is pushed 10 hours ahead during the run, so the difference
-                    // is negative while a sync is in progress and no second sync starts.
-                    if ((DateTime.Now - lastProjectSync).Hours > 0)
+                    // Once a day: lastProjectSync is pushed 10 hours ahead during the run, so it is
+                    // not before today while a sync is in progress and no second sync starts.
+                    if (lastProjectSync.Date < DateTime.Today)
                     {
                         lastProjectSync = DateTime.Now.AddHours(10);
                         VelvoLorSync.syncProjects();
                         VelvoLorSync.syncProjectTime();
                         // The stamp is set only after both syncs return; if either throws, the
-                        // value from the line above stays in place.
+                        // value from the line above stays in place and the next try comes on a later day.
                         lastProjectSync = DateTime.Now;
                     }
                 }
@@ -90,7 +90,8 @@ namespace GalleVik
                 // sync does not stop the service.
                 writeLog("Error: ServiceTimerTick" + ex.Message.ToString(), -1, false);
             }
-            timer.Start();
+            // The timer is null when the service stopped during the run.
+            timer?.Start();
 
         }
 

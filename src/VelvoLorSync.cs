@@ -268,7 +268,7 @@ namespace GalleVik
 
         /// <summary>
         /// The delimiter and column count come only from the first non-empty line; every later line
-        /// is split the same way.
+        /// is split the same way, and its fields past that count are dropped.
         /// </summary>
         public static DataSet readProjectFile(string filename)
         {
@@ -313,11 +313,10 @@ namespace GalleVik
                     if (MyValues.Length > 0 && !String.IsNullOrEmpty(MyValues[0]))
                     {
                         DataRow row = data.Tables[0].Rows.Add();
-                        for (int ii = 0; ii < MyValues.Length; ii++) // Columns
+                        for (int ii = 0; ii < numColumn; ii++) // Columns
                         {
-                            // All double quotes are removed, and each single quote is doubled
-                            // (O'Neil becomes O''Neil).
-                            row[ii] = (MyValues.Length > ii ? MyValues[ii].Trim().Replace("\"", "").Replace("'", "''") : null);
+                            // All double quotes are removed; a missing field is left empty.
+                            row[ii] = (MyValues.Length > ii ? MyValues[ii].Trim().Replace("\"", "") : null);
                         }
                     }
                 }
@@ -351,7 +350,9 @@ namespace GalleVik
                 // is logged.
                 if (lastLogCleanup.Date != DateTime.Today)
                 {
-                    if (File.Exists(LogPathFile))
+                    // A log last written today (the service restarted) stays in place, so an
+                    // archive made earlier today is kept.
+                    if (File.Exists(LogPathFile) && File.GetLastWriteTime(LogPathFile).Date != DateTime.Today)
                     {
                         // The current log is renamed with yesterday's date, so
                         // GalleVik.log becomes GalleVik_yyyyMMdd.log. Any

@@ -33,12 +33,13 @@ namespace GalleVik.Tests
         [Fact]
         public void TakesColumnsFromFirstNonEmptyLineAndSkipsRowsWithEmptyFirstField()
         {
-            DataTable table = Read("\n\"1\",\"O'Neil\",\"x\"\n,\"skipped\",\"y\"\n\n\"2\",\"b\"").Tables[0];
+            DataTable table = Read("\n\"1\",\"O'Neil\",\"x\"\n,\"skipped\",\"y\"\n\n\"2\",\"b\"\n\"3\",\"c\",\"z\",\"extra\"").Tables[0];
 
             Assert.Equal(3, table.Columns.Count);
-            Assert.Equal(2, table.Rows.Count);
-            Assert.Equal(new object[] { "1", "O''Neil", "x" }, table.Rows[0].ItemArray);
+            Assert.Equal(3, table.Rows.Count);
+            Assert.Equal(new object[] { "1", "O'Neil", "x" }, table.Rows[0].ItemArray);
             Assert.Equal("b", table.Rows[1][1]);
+            Assert.Equal(new object[] { "3", "c", "z" }, table.Rows[2].ItemArray);
         }
 
         [Fact]

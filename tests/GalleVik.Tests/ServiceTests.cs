@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -23,11 +24,13 @@ namespace GalleVik.Tests
         /// Starts the service, waits for its first tick (10 s) to be done, stops it and returns the
         /// file log.
         /// </summary>
-        private static string[] RunFirstTick(Func<bool> tickDone)
+        private static string[] RunFirstTick(Func<bool> tickDone, DateTime? lastProjectSync = null)
         {
             Directory.CreateDirectory("c:/temp");
             File.Delete(Log);
             StartableService service = new StartableService();
+            if (lastProjectSync != null)
+                typeof(Service1).GetField("lastProjectSync", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(service, lastProjectSync.Value);
             service.RunOnStart();
             Thread.Sleep(10500);
             for (int i = 0; i < 150 && AfterTwo && !tickDone(); i++) Thread.Sleep(200);
@@ -62,6 +65,14 @@ namespace GalleVik.Tests
             string[] log = RunFirstTick(() => File.ReadAllText(Log).Contains("Error: ServiceTimerTick"));
 
             Assert.Equal(AfterTwo, log.Any(l => l.Contains("\t999\tError: ServiceTimerTick")));
+        }
+
+        [Fact]
+        public void TickDoesNotSyncAgainOnADayThatHasSynced()
+        {
+            string[] log = RunFirstTick(() => true, DateTime.Now.AddHours(-1));
+
+            Assert.DoesNotContain(log, l => l.Contains("Project sync - Start"));
         }
     }
 }
