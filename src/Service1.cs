@@ -124,17 +124,17 @@ namespace GalleVik
             timer = null;
         }
 
-        protected void writeLog(string msg, int serverity, bool writeToWindowsLog)
+        protected void writeLog(string msg, int severity, bool writeToWindowsLog)
         {
             string serLog = "000";
 
-            if (serverity < 0) serLog = "999";
+            if (severity < 0) serLog = "999";
 
             // Only start and stop messages reach the Windows event log; everything else goes to
             // the file log.
             if (writeToWindowsLog) EventLog.WriteEntry(sSource, msg, EventLogEntryType.Information, 1);
 
-            VelvoLorSync.writeLog(msg, serverity);
+            VelvoLorSync.writeLog(msg, severity);
         }
     }
 }

@@ -79,23 +79,23 @@ namespace GalleVik
         public static void syncProjectTime()
         {
             StringBuilder sb = new StringBuilder();
-            string yearStart, yearEnd;
+            string fromDate, toDate;
             List<string> medarbejderids;
 
             DateTime dt = DateTime.Today;
             dt = dt.AddDays(-2);
             // The service receives dates in dotted yyyy.MM.dd form.
-            yearStart = dt.ToString("yyyy.MM.dd");
+            fromDate = dt.ToString("yyyy.MM.dd");
 
 
             dt = DateTime.Today;
             dt = dt.AddDays(-1);
-            yearEnd = dt.ToString("yyyy.MM.dd");
+            toDate = dt.ToString("yyyy.MM.dd");
 
             medarbejderids = getEmployeeIDs();
             foreach (string employee in medarbejderids)
             {
-                getHourRegistrations(employee, yearStart, yearEnd, ref sb, ";");
+                getHourRegistrations(employee, fromDate, toDate, ref sb, ";");
             }
 
 
@@ -164,7 +164,7 @@ namespace GalleVik
         /// Appends one line per registration as project;task;hours followed by a trailing
         /// delimiter. A missing field becomes empty text because of the null-conditional calls.
         /// </summary>
-        public static void getHourRegistrations(string employeeid, string fromDate, string todate, ref StringBuilder sb, string delimitor)
+        public static void getHourRegistrations(string employeeid, string fromDate, string toDate, ref StringBuilder sb, string delimiter)
         {
             // sb is passed by ref, so a new builder created here is visible to the caller.
             if (sb == null) sb = new StringBuilder();
@@ -176,8 +176,8 @@ namespace GalleVik
 
             // The first string argument is passed empty.
             if (!useTest)
-            { strresult = api.getHourregistrations(API_KEY, API_PASSWORD, USERNAME, "", employeeid, fromDate, todate); }
-            else { strresult = apitest.getHourregistrations(API_KEY, API_PASSWORD, USERNAME, "", employeeid, fromDate, todate); }
+            { strresult = api.getHourregistrations(API_KEY, API_PASSWORD, USERNAME, "", employeeid, fromDate, toDate); }
+            else { strresult = apitest.getHourregistrations(API_KEY, API_PASSWORD, USERNAME, "", employeeid, fromDate, toDate); }
 
 
             JObject objresult = JObject.Parse(strresult);
@@ -185,13 +185,13 @@ namespace GalleVik
             JArray array = (JArray)objresult["Hourregistrations"];
             if (array != null)
             {
-                foreach (JToken items in array)
+                foreach (JToken token in array)
                 {
-                    JObject item = (JObject)items;
+                    JObject item = (JObject)token;
                     sb.AppendLine(
-                        item["ProjektNr"]?.ToString() + delimitor
-                        + item["OpgaveNr"]?.ToString() + delimitor
-                        + item["tiditimer"]?.ToString() + delimitor
+                        item["ProjektNr"]?.ToString() + delimiter
+                        + item["OpgaveNr"]?.ToString() + delimiter
+                        + item["tiditimer"]?.ToString() + delimiter
                         );
 
                 }
@@ -218,9 +218,9 @@ namespace GalleVik
             JArray array = (JArray)objresult["EmployeeList"];
             if (array != null)
             {
-                foreach (JToken items in array)
+                foreach (JToken token in array)
                 {
-                    JObject item = (JObject)items;
+                    JObject item = (JObject)token;
                     employeeIDs.Add(item["VelvoLorID"].ToString());
                 }
             }
@@ -253,9 +253,9 @@ namespace GalleVik
             JArray array = (JArray)objresult["EmployeeList"];
             if (array != null)
             {
-                foreach (JToken items in array)
+                foreach (JToken token in array)
                 {
-                    JObject item = (JObject)items;
+                    JObject item = (JObject)token;
                     employeeNames.Add(item["FirstName"].ToString() + " " + item["LastName"].ToString());
                 }
             }
@@ -335,11 +335,11 @@ namespace GalleVik
         /// Severity below zero is written as 999, everything else as 000. Each line is timestamp,
         /// code and message, separated by tabs.
         /// </summary>
-        public static void writeLog(string msg, int serverity)
+        public static void writeLog(string msg, int severity)
         {
             string serLog = "000";
 
-            if (serverity < 0) serLog = "999";
+            if (severity < 0) serLog = "999";
 
             // First time we have a roll of date, we do a cleanup of the logs
             // We delete logfiles older than 20 days
@@ -369,13 +369,13 @@ namespace GalleVik
                     // Every .log file in the log folder counts, not only this service's files.
                     FileInfo[] Files = dirInfo.GetFiles("*.log");
 
-                    foreach (FileInfo File in Files)
+                    foreach (FileInfo file in Files)
                     {
                         // Age is measured from the file's creation time, so files older than 20
                         // days are deleted.
-                        if (DateTime.UtcNow - File.CreationTimeUtc > TimeSpan.FromDays(20))
+                        if (DateTime.UtcNow - file.CreationTimeUtc > TimeSpan.FromDays(20))
                         {
-                            System.IO.File.Delete(File.FullName);
+                            System.IO.File.Delete(file.FullName);
                         }
                     }
                     // This is set only after the cleanup succeeds, so a failed cleanup is tried
