@@ -88,7 +88,7 @@ namespace GalleVik
             {
                 // Errors are only written to the file log, not the Windows event log, so a failing
                 // sync does not stop the service.
-                writeLog("Error: ServiceTimerTick" + ex.Message.ToString(), -1, false);
+                writeLog("Error: ServiceTimerTick" + ex.Message, -1, false);
             }
             // The timer is null when the service stopped during the run.
             timer?.Start();

@@ -53,7 +53,7 @@ namespace GalleVik
                     {
                         // The service's result string is not checked, so a rejected project only
                         // shows up on the service side.
-                        string reeturnstring = createUpdateProject(
+                        createUpdateProject(
                             row[0].ToString(), row[1].ToString(), row[2].ToString(), row[3].ToString(), row[4].ToString(),
                             row[5].ToString(), row[6].ToString(), row[7].ToString(), row[8].ToString(), row[9].ToString(),
                             row[10].ToString(), row[11].ToString(), row[12].ToString(), row[13].ToString(), row[14].ToString(),
@@ -284,7 +284,6 @@ namespace GalleVik
 
                     // The comma test splits on "," with quotes around it, so only a quoted
                     // comma-separated layout counts as comma-separated.
-                    char[] charsToTrim = { '\"', ',', '\"' };
                     string[] MysplitComma = Regex.Split(CSVFile[i], "\",\"");
                     string[] MysplitTab = CSVFile[i].Split('\t');
 
