@@ -49,6 +49,7 @@ namespace GalleVik.Tests
             string old = Path.Combine(folder, "old.log"), young = Path.Combine(folder, "young.log");
             File.WriteAllText(old, "");
             File.WriteAllText(young, "");
+            // The code ages files by creation time; Mono on Linux can't set that and reports the last write time instead.
             File.SetLastWriteTimeUtc(old, DateTime.UtcNow.AddDays(-21));
             File.SetLastWriteTimeUtc(young, DateTime.UtcNow.AddDays(-19));
             VelvoLorSync.LogPathFile = log;
